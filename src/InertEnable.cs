@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class InertEnable : MonoBehaviour {
+    public bool isdelay;
+
+    static int intime;
+    private void OnEnable()
+    {
+        
+        // The count is static, so it is shared by every InertEnable and is never reset here.
+        intime++;
+        if (isdelay == true)
+        {
+            Invoke("iv",0.01f);
+        }
+        else
+        {
+            iv();
+
+        }      
+    }
+    void iv()
+    {
+        print(gameObject.name+"==onenable"+intime);
+        // An ad is shown only once the shared count is greater than startAdtime.
+        if (intime > ADManager._instance.startAdtime)
+        {
+            ADManager._instance.showInsert();
+
+
+        }
+    }
+}
