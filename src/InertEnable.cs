@@ -3,12 +3,12 @@ using UnityEngine;
 public class InertEnable : MonoBehaviour {
     public bool isdelay;
 
-    static int intime;
+    static int enableCount;
     private void OnEnable()
     {
         
         // The count is static, so it is shared by every InertEnable and is never reset here.
-        intime++;
+        enableCount++;
         if (isdelay == true)
         {
             Invoke("iv",0.01f);
@@ -21,9 +21,9 @@ public class InertEnable : MonoBehaviour {
     }
     void iv()
     {
-        print(gameObject.name+"==onenable"+intime);
+        print(gameObject.name+"==onenable"+enableCount);
         // An ad is shown only once the shared count is greater than startAdtime.
-        if (intime > ADManager._instance.startAdtime)
+        if (enableCount > ADManager._instance.startAdtime)
         {
             ADManager._instance.showInsert();
 
