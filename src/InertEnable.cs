@@ -11,15 +11,15 @@ public class InertEnable : MonoBehaviour {
         enableCount++;
         if (isdelay == true)
         {
-            Invoke("iv",0.01f);
+            Invoke("CheckCount",0.01f);
         }
         else
         {
-            iv();
+            CheckCount();
 
         }      
     }
-    void iv()
+    void CheckCount()
     {
         print(gameObject.name+"==onenable"+enableCount);
         // An ad is shown only once the shared count is greater than startAdtime.
