@@ -21,10 +21,10 @@ public class ADGGType : MonoBehaviour
     {
         // The check waits one hundredth of a second after enabling, so ADManager._instance is read
         // a moment later rather than during OnEnable.
-        Invoke("CheckType",0.01f);
+        Invoke("checkType",0.01f);
     }
 
-    private void CheckType()
+    private void checkType()
     {
         // When ggtype is 0, this object hides itself.
         if (ADManager._instance.ggtype == 0)

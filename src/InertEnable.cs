@@ -11,15 +11,15 @@ public class InertEnable : MonoBehaviour {
         enableCount++;
         if (isdelay == true)
         {
-            Invoke("CheckCount",0.01f);
+            Invoke("checkCount",0.01f);
         }
         else
         {
-            CheckCount();
+            checkCount();
 
         }      
     }
-    void CheckCount()
+    void checkCount()
     {
         print(gameObject.name+"==onenable"+enableCount);
         // An ad is shown only once the shared count is greater than startAdtime.
